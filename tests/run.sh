@@ -12,19 +12,20 @@ fi
 dotnet build example
 dotnet build tests
 
-# Ports below 32768, as Notifications reads Mail_Port with Convert.ToInt16.
-free_port() {
-    /usr/bin/python3 -c 'import random, socket
-while True:
+# Two distinct free ports below 32768, as Notifications reads Mail_Port with Convert.ToInt16.
+read -r TEST_FTP_PORT TEST_SMTP_PORT < <(/usr/bin/python3 -c 'import random, socket
+ports = []
+while len(ports) < 2:
     port = random.randint(20000, 32767)
     try:
-        socket.socket().bind(("127.0.0.1", port)); print(port); break
+        socket.socket().bind(("127.0.0.1", port))
+        if port not in ports: ports.append(port)
     except OSError:
-        pass'
-}
+        pass
+print(*ports)')
 work=$(mktemp -d)
-export TEST_FTP_PORT=$(free_port) TEST_FTP_ROOT=$work/ftp TEST_FTP_LOGIN=tester TEST_FTP_PASSWORD=$RANDOM$RANDOM
-export TEST_SMTP_PORT=$(free_port) TEST_MAILDIR=$work/mail
+export TEST_FTP_PORT TEST_FTP_ROOT=$work/ftp TEST_FTP_LOGIN=tester TEST_FTP_PASSWORD=$RANDOM$RANDOM
+export TEST_SMTP_PORT TEST_MAILDIR=$work/mail
 mkdir -p "$TEST_FTP_ROOT/mobileimages"
 
 /usr/bin/python3 -m pyftpdlib -i 127.0.0.1 -p "$TEST_FTP_PORT" -w -d "$TEST_FTP_ROOT" \
