@@ -269,10 +269,11 @@ namespace LANRITOR.BusinessLayer.BusinessObjects
                 smtp.UseDefaultCredentials = true;              
             }
 
-            // The port is set only when SSL is on. Otherwise SmtpClient keeps its default port and
-            // Mail_Port is ignored.
+            // With SSL on, the connection is encrypted and Mail_Port is used. Otherwise SmtpClient
+            // keeps its default port and Mail_Port is ignored.
             if (Enable_SSL)
             {
+                smtp.EnableSsl = true;
                 // Convert.ToInt16 throws above 32767 and on non-numeric text.
                 smtp.Port = Convert.ToInt16(Mail_Port);
 

@@ -93,6 +93,7 @@ namespace LANRITOR.BusinessLayer.BusinessObjects.Tests
             n.Message = "Your parcel is on its way.";
             n.DocAttachment = new System.Net.Mail.Attachment(new MemoryStream(Encoding.ASCII.GetBytes("WB123")), "waybill.txt");
             n.Host = "127.0.0.1";
+            // The server demands STARTTLS, so the send fails unless Enable_SSL encrypts the connection.
             n.Enable_SSL = true;
             n.Mail_Port = Env("TEST_SMTP_PORT");
 
