@@ -90,13 +90,12 @@ namespace LANRITOR.BusinessLayer.BusinessObjects
                             };
 
             string path;
-            // The name has one-second resolution, so two calls in the same second produce the same
-            // path. WriteAllLines overwrites the first file and both uploads carry the second
-            // message.
+            // The time stamp has one-second resolution, so a new Guid keeps the names of two calls
+            // in the same second apart.
             string timeStamp = System.DateTime.Now.ToString("yyMMddHHmmss");
-            // Plain concatenation with no separator added, so Sms_Output_Folder must end in a path
-            // separator and Sms_File_Extension must include its dot.
-            path = Sms_Output_Folder + timeStamp + Sms_File_Extension;
+            // Plain concatenation, so Sms_Output_Folder must end in a path separator and
+            // Sms_File_Extension must include its dot.
+            path = Sms_Output_Folder + timeStamp + "_" + Guid.NewGuid().ToString("N") + Sms_File_Extension;
             System.IO.File.WriteAllLines(path, messageLines);
 
             //Upload

@@ -48,10 +48,16 @@ namespace LANRITOR.BusinessLayer.BusinessObjects.Tests
             n.Sms_Ftp_Password = Env("TEST_FTP_PASSWORD");
 
             n.sms_Notification();
+            n.Message = "Parcel P2 is out for delivery";
+            n.sms_Notification();
 
-            string name = Path.GetFileName(Assert.Single(Directory.GetFiles("sms")));
-            Assert.Matches(@"^\d{12}\.sms$", name);
-            Assert.Equal(new[] { n.Message, n.Recipient }, File.ReadAllLines(Path.Combine(FtpRoot, name)));
+            // Two messages sent within the same second each keep their own file.
+            string[] names = Directory.GetFiles("sms").Select(Path.GetFileName).ToArray();
+            Assert.Equal(2, names.Length);
+            Assert.All(names, name => Assert.Matches(@"^\d{12}_[0-9a-f]{32}\.sms$", name));
+            string[][] uploads = names.Select(name => File.ReadAllLines(Path.Combine(FtpRoot, name))).OrderBy(lines => lines[0]).ToArray();
+            Assert.Equal(new[] { "Parcel P1 is out for delivery", n.Recipient }, uploads[0]);
+            Assert.Equal(new[] { n.Message, n.Recipient }, uploads[1]);
         }
 
         [Fact]
