@@ -4,6 +4,7 @@ namespace LANRITOR.BusinessLayer.BusinessObjects
     /// Every delivery value, counts and date included, is held as text, so callers parse and check
     /// them. Identity_Number and IdentityNumber are two separate properties and are never synced.
     /// </summary>
+    [System.Serializable]
     public class POD
     {
         public string ShipmentType { get; set; }
