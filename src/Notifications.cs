@@ -123,9 +123,9 @@ namespace LANRITOR.BusinessLayer.BusinessObjects
             int buffLength = 2048;
             byte[] buff = new byte[buffLength];
             int contentLen;
-            System.IO.FileStream fs = fi.OpenRead();
+            using System.IO.FileStream fs = fi.OpenRead();
 
-            System.IO.Stream strm = ftpReq.GetRequestStream();
+            using System.IO.Stream strm = ftpReq.GetRequestStream();
             contentLen = fs.Read(buff, 0, buffLength);
 
             // Read returns 0 only at end of file, which ends the loop.
@@ -135,8 +135,8 @@ namespace LANRITOR.BusinessLayer.BusinessObjects
                 contentLen = fs.Read(buff, 0, buffLength);
             }
 
-            // Closing the request stream completes the STOR. An exception before this line leaves
-            // both streams open.
+            // Closing the request stream completes the STOR. After an exception, leaving the method
+            // closes both streams.
             strm.Close();
             fs.Close();
 
@@ -156,7 +156,7 @@ namespace LANRITOR.BusinessLayer.BusinessObjects
             string dir = @"C:\dordavan\downloads";
             
             //Create a Stream for the file to be written to.
-            System.IO.FileStream writeStream = new System.IO.FileStream(dir + @"\" + fileName, System.IO.FileMode.Create);
+            using System.IO.FileStream writeStream = new System.IO.FileStream(dir + @"\" + fileName, System.IO.FileMode.Create);
 
             // fileName goes into both the local path and the URI unchanged, so it must be a bare
             // name that is valid in both.
@@ -166,8 +166,8 @@ namespace LANRITOR.BusinessLayer.BusinessObjects
             ftp.Credentials = new NetworkCredential(Img_ftp_Login, Img_ftp_Password);
 
             //Read response in buffer and write out to the Stream
-            System.Net.FtpWebResponse response = (FtpWebResponse)ftp.GetResponse();
-            System.IO.Stream responseStream = response.GetResponseStream();
+            using System.Net.FtpWebResponse response = (FtpWebResponse)ftp.GetResponse();
+            using System.IO.Stream responseStream = response.GetResponseStream();
 
             int bufferSize = 2048;
             int readCount;
