@@ -22,6 +22,7 @@ namespace LANRITOR.BusinessLayer.BusinessObjects
 
     public string EventID { get; set; }
     public string Comments { get; set; }
+    public string SpecialInstruction { get; set; }
 
     public PODShipment()
     {
@@ -44,6 +45,7 @@ namespace LANRITOR.BusinessLayer.BusinessObjects
       this.ImageData = imgData;
       this.EventID = eventId;
       this.Comments= comments;
+      this.SpecialInstruction = splInstruction;
     }
   }
 
