@@ -114,7 +114,7 @@ namespace LANRITOR.BusinessLayer.BusinessObjects
             System.Net.FtpWebRequest ftpReq = (System.Net.FtpWebRequest)FtpWebRequest.Create(new Uri("ftp://" + Sms_Ftp_Address + "/" + fi.Name));
             ftpReq.Credentials = new NetworkCredential(Sms_Ftp_Login, Sms_Ftp_Password);
             ftpReq.KeepAlive = false;
-            ftpReq.Method = "STOR";
+            ftpReq.Method = WebRequestMethods.Ftp.UploadFile;
             ftpReq.UseBinary = true;
             // Declares the size up front, so the file must not change between this line and the
             // end of the copy.
