@@ -219,9 +219,9 @@ namespace LANRITOR.BusinessLayer.BusinessObjects
         public bool email_Notification()
         {
 
-            System.Net.Mail.MailMessage MailFrom = new MailMessage();
+            System.Net.Mail.MailMessage mailMessage = new MailMessage();
 
-            MailFrom.From = new MailAddress(Address_From, Display_Name);
+            mailMessage.From = new MailAddress(Address_From, Display_Name);
 
             // Throws on a null or empty Recipient. Only one trailing semicolon is removed, and
             // this also changes the Recipient property itself.
@@ -234,23 +234,23 @@ namespace LANRITOR.BusinessLayer.BusinessObjects
             To_emails = Recipient.Split(';');
 
             for (int j = 0; j < To_emails.Length; j++)
-                MailFrom.To.Add(To_emails[j]);
+                mailMessage.To.Add(To_emails[j]);
 
             // Reply_To is required, because MailAddress throws on null or empty.
-            MailFrom.ReplyTo = new MailAddress(Reply_To);
-            MailFrom.Subject = Subject;
-            MailFrom.Body = Message;
-            MailFrom.IsBodyHtml = Is_Body_HTML;
+            mailMessage.ReplyTo = new MailAddress(Reply_To);
+            mailMessage.Subject = Subject;
+            mailMessage.Body = Message;
+            mailMessage.IsBodyHtml = Is_Body_HTML;
 
             if (!String.IsNullOrEmpty(Bcc))
             {
                 // Bcc is passed as one string. MailAddressCollection.Add also accepts a
                 // comma-separated list of addresses.
-                MailFrom.Bcc.Add(Bcc);
+                mailMessage.Bcc.Add(Bcc);
             }
 
             if (DocAttachment != null)
-                MailFrom.Attachments.Add(DocAttachment);
+                mailMessage.Attachments.Add(DocAttachment);
 
             SmtpClient smtp = new SmtpClient();
             smtp.Host = Host;
@@ -278,13 +278,13 @@ namespace LANRITOR.BusinessLayer.BusinessObjects
 
             }
 
-            smtp.Send(MailFrom);
+            smtp.Send(mailMessage);
             // Disposing the message also disposes DocAttachment, so the same attachment cannot be
             // sent a second time.
-            MailFrom.Dispose();
+            mailMessage.Dispose();
 
             smtp = null;
-            MailFrom = null;
+            mailMessage = null;
 
             return true;
         }
