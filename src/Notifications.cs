@@ -199,13 +199,12 @@ namespace LANRITOR.BusinessLayer.BusinessObjects
             ftp.KeepAlive = false;
             ftp.Method = WebRequestMethods.Ftp.DeleteFile;
 
-            string result = String.Empty;
             System.Net.FtpWebResponse response = (FtpWebResponse)ftp.GetResponse();
             System.IO.Stream datastream = response.GetResponseStream();
             System.IO.StreamReader sr = new System.IO.StreamReader(datastream);
             // The delete reply is read in full before the response is closed, but the text is not
             // used.
-            result = sr.ReadToEnd();
+            sr.ReadToEnd();
             sr.Close();
             datastream.Close();
             response.Close();
