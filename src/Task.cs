@@ -214,9 +214,7 @@ namespace LANRITOR.BusinessLayer.BusinessObjects
             Consignee_Comments = consignee_Comments;
             Shipper_Reference = shipper_Reference;
             Cash_Amount = cash_Amount;
-            // Converting a bool to a bool returns the same value unchanged, so this behaves like a
-            // plain assignment.
-            Cost_Centre = Convert.ToBoolean(cost_Centre);
+            Cost_Centre = cost_Centre;
             AccountName = accountName;
             SenderLongitude = senderLongitude;
             SenderLatitude = senderLatitude;
