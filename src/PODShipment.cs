@@ -141,7 +141,6 @@ namespace LANRITOR.BusinessLayer.BusinessObjects
       this.Returned = returned;
       this.ReturnReasonCode = returnReasonCode;
       this.ReturnComment = returnComment;
-      this.ReturnComment = returnComment;
       this.CashAmount = cashAmount;
       this.Mpesa = mpesa;
       this.CostCentre = costCentre;

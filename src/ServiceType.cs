@@ -65,8 +65,7 @@ namespace LANRITOR.BusinessLayer.BusinessObjects
             int? xOffsetPosition, bool? wrapTasks, DateTime? cutOffTimeAdvertised, int? companyId,
             bool? waybillIsFirstParcelSingle, bool? waybillIsFirstParcelMultiple)
         {
-            // Every argument is assigned regardless of its order in the signature. ServiceTypeId
-            // is set twice with the same value, so the result does not depend on the order.
+            // Every argument is assigned regardless of its order in the signature.
             ServiceTypeId = serviceTypeId;
             ColourId = colourId;
             CompanyId = companyId;
@@ -75,9 +74,6 @@ namespace LANRITOR.BusinessLayer.BusinessObjects
             Name = name;
             PossibleNumberOfTasks = possibleNumberOfTasks;
             ServiceTypeCode = serviceTypeCode;
-            // Repeats the assignment made at the top of the constructor, so it has no further
-            // effect.
-            ServiceTypeId = serviceTypeId;
             ServiceTypeSequence = serviceTypeSequence;
             TaskTypeId = taskTypeId;
             WaybillIsFirstParcelMultiple = waybillIsFirstParcelMultiple;
